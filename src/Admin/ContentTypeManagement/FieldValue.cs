@@ -1,0 +1,4 @@
+public class FieldValue<T>
+{
+    public T Value { get; set; } = default!;
+}

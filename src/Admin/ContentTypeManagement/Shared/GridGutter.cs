@@ -1,0 +1,1 @@
+public enum GridGutter { None, Two = 2 }
