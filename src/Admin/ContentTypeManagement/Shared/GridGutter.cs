@@ -1,1 +1,1 @@
-public enum GridGutter { None, Two = 2 }
+public enum GridGutter { Two = 2 }
